@@ -1,0 +1,7 @@
+namespace IxvoLio.Abp.Wechat.Settings
+{
+    public static class WechatSettings
+    {
+        public const string GroupName = "Wechat";
+    }
+}
