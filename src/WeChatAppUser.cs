@@ -22,6 +22,6 @@ namespace IxvoLio.Abp.Wechat
 
         public int Flag { get; set; }
 
-        public ExtraPropertyDictionary ExtraProperties { get; set; }
+        public ExtraPropertyDictionary ExtraProperties { get; set; } = new();
     }
 }
